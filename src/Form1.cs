@@ -68,6 +68,9 @@ namespace HIDBootLoader
 		private unsafe byte* pData4;
 		private unsafe byte* pData5;
 		private static string[] HexList;
+		// The loader's USB IDs, as the board's device path names them ("vid_04d8&pid_003c").
+		private const ushort LoaderVID = 0x04D8;
+		private const ushort LoaderPID = 0x003C;
 
 		/// <summary>
 		/// Releases the component container and every native region buffer; the loop covers all six
@@ -116,6 +119,18 @@ namespace HIDBootLoader
 			{
 				base.Dispose(false);
 			}
+		}
+
+		/// <summary>
+		/// Builds the window idle (state 255, so the timer restores the buttons), then searches for
+		/// the board at once, as a DBT_DEVNODES_CHANGED (24) message would.
+		/// </summary>
+		public Form1()
+		{
+			this.InitializeComponent();
+			this.bootloaderState = 255;
+			Message m = Message.Create(IntPtr.Zero, 537, (IntPtr)24, IntPtr.Zero);
+			this.MyCallBackOnWM_DEVICECHANGE(ref m);
 		}
 
 		protected void InitializeComponent()
@@ -388,6 +403,12 @@ namespace HIDBootLoader
 			this.ReadThread = new Thread(new ThreadStart(this.ReadThreadStart));
 			this.ReadThread.Start();
 		}
+
+		private unsafe void btn_ExportHex_Click(object sender, EventArgs e)
+		{
+		}
+
+
 
 		/// <summary>
 		/// Starts a stand-alone verify. Because ProgramThreadResults is not reset here, the timer's
@@ -781,6 +802,136 @@ namespace HIDBootLoader
 		}
 
 		/// <summary>
+		/// Lists the present HID device interfaces and takes the first whose path names the
+		/// loader's VID and PID; MyUSBDevicePath then points at its detail data. When none is
+		/// found the last path is kept, so a thread that opens it fails on the open.
+		/// </summary>
+		private unsafe bool TryToFindHIDDeviceFromVIDPID()
+		{
+			// GUID_DEVINTERFACE_HID; flags DIGCF_PRESENT (2) | DIGCF_DEVICEINTERFACE (16).
+			Guid hidGuid = new Guid("4d1e55b2-f16f-11cf-88cb-001111000030");
+			string ids = "vid_" + Form1.LoaderVID.ToString("x4") + "&pid_" + Form1.LoaderPID.ToString("x4");
+			bool found = false;
+			void* deviceInfoSet = Module1.SetupDiGetClassDevsW(&hidGuid, null, null, 18u);
+			_SP_DEVICE_INTERFACE_DATA interfaceData = default(_SP_DEVICE_INTERFACE_DATA);
+			interfaceData.cbSize = (uint)sizeof(_SP_DEVICE_INTERFACE_DATA);
+			for (uint index = 0u; !found && Module1.SetupDiEnumDeviceInterfaces(deviceInfoSet, null, &hidGuid, index, &interfaceData) != 0; index += 1u)
+			{
+				uint requiredSize = 0u;
+				Module1.SetupDiGetDeviceInterfaceDetailW(deviceInfoSet, &interfaceData, null, 0u, &requiredSize, null);
+				void* detail = Module1.malloc(requiredSize);
+				// cbSize of SP_DEVICE_INTERFACE_DETAIL_DATA_W: 8 on 64-bit Windows, 6 on 32-bit.
+				*(uint*)detail = (IntPtr.Size == 8) ? 8u : 6u;
+				if (Module1.SetupDiGetDeviceInterfaceDetailW(deviceInfoSet, &interfaceData, detail, requiredSize, null, null) != 0 && new string((char*)((byte*)detail + 4)).ToLowerInvariant().Contains(ids))
+				{
+					if (Module1.MyUSBDevicePath != null)
+					{
+						Module1.free(Module1.MyUSBDevicePath);
+					}
+					Module1.MyUSBDevicePath = detail;
+					found = true;
+				}
+				else
+				{
+					Module1.free(detail);
+				}
+			}
+			Module1.SetupDiDestroyDeviceInfoList(deviceInfoSet);
+			return found;
+		}
+
+		/// <summary>
+		/// Opens write and read handles on the board's path as MyCallBackOnWM_DEVICECHANGE does;
+		/// false when either open fails. The caller closes both in every case.
+		/// </summary>
+		private unsafe bool OpenDevice(out void* hWrite, out void* hRead)
+		{
+			hWrite = Module1.CreateFileW((char*)((byte*)Module1.MyUSBDevicePath + 4), 1073741824u, 3u, null, 3u, 0u, null);
+			hRead = Module1.CreateFileW((char*)((byte*)Module1.MyUSBDevicePath + 4), 2147483648u, 3u, null, 3u, 0u, null);
+			return hWrite != (void*)(-1) && hRead != (void*)(-1);
+		}
+
+		/// <summary>
+		/// Sends one 65-byte report (report ID 0, then the command byte and its fields) and, when
+		/// an answer is due, reads the board's 65-byte answer into the same buffer.
+		/// </summary>
+		private unsafe bool SendReport(void* hWrite, void* hRead, byte* report, bool answer)
+		{
+			uint count;
+			return Module1.WriteFile(hWrite, report, 65u, &count, null) != 0 && (!answer || Module1.ReadFile(hRead, report, 65u, &count, null) != 0);
+		}
+
+
+
+		/// <summary>
+		/// Asks the board for its layout: bytes per packet, bytes per address, then up to six
+		/// 9-byte region records until one of type 255. QueryThreadResults 1 on success, 2 when
+		/// the board cannot be opened, 3 when the exchange fails.
+		/// </summary>
+		private unsafe void QueryThreadStart()
+		{
+			void* hWrite;
+			void* hRead;
+			byte* report = stackalloc byte[65];
+			byte result = 2;
+			if (this.OpenDevice(out hWrite, out hRead))
+			{
+				result = 3;
+				report[1] = 2;
+				if (this.SendReport(hWrite, hRead, report, true))
+				{
+					this.bytesPerPacket = report[2];
+					this.bytesPerAddress = report[3];
+					if (Form1.memoryRegions == null)
+					{
+						Form1.memoryRegions = (_MEMORY_REGION*)Module1.malloc(54u);
+					}
+					byte b = 0;
+					while (b < 6 && report[4 + b * 9] != 255)
+					{
+						Form1.memoryRegions[b] = *(_MEMORY_REGION*)(report + 4 + b * 9);
+						b += 1;
+					}
+					this.memoryRegionsDetected = b;
+					result = 1;
+				}
+			}
+			Module1.CloseHandle(hWrite);
+			Module1.CloseHandle(hRead);
+			this.QueryThreadResults = result;
+		}
+
+		private unsafe void ProgramThreadStart()
+		{
+		}
+
+
+		private unsafe void VerifyThreadStart()
+		{
+		}
+
+
+		private unsafe void ReadThreadStart()
+		{
+		}
+
+
+		private void EraseThreadStart()
+		{
+		}
+
+
+		private void ResetThreadStart()
+		{
+		}
+
+
+		private void UnlockConfigThreadStart()
+		{
+		}
+
+
+		/// <summary>
 		/// Clears the list and starts the reset thread. The configuration checkbox is switched off
 		/// first; if it was checked, its handler runs synchronously here.
 		/// </summary>
@@ -848,6 +999,7 @@ namespace HIDBootLoader
 					// query.
 					case 1:
 						this.btn_OpenHexFile_restore = true;
+						this.btn_ProgramVerify_restore = true;
 						this.btn_ReadDevice_restore = true;
 						this.btn_ResetDevice_restore = true;
 						this.btn_EraseDevice_restore = true;
@@ -1344,6 +1496,14 @@ namespace HIDBootLoader
 				multiplier *= 16u;
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// Writes a value as upper-case hex digits, two for each of the given number of bytes.
+		/// </summary>
+		private string HexToString(uint value, int bytes)
+		{
+			return value.ToString("X" + (bytes * 2));
 		}
 
 		/// <summary>

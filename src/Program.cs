@@ -1,0 +1,15 @@
+namespace HIDBootLoader
+{
+	using global::System;
+	using global::System.Windows.Forms;
+	internal static class Program
+	{
+		[STAThread]
+		private static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new Form1());
+		}
+	}
+}

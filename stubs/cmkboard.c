@@ -1,0 +1,153 @@
+/*
+ * Stand-in for Windows' HID calls and for the CMK3.4 board in its USB HID loader mode, for
+ * machines that are not Windows. The project builds it as libcmkboard.so next to
+ * HIDBootLoader.exe, and App.config maps kernel32.dll and setupapi.dll to it. It holds only the
+ * functions that Module1 declares and calls; errors come back through errno, which Mono reads
+ * as the last Win32 error.
+ *
+ * The board is plugged in while the file named by the environment variable CMK_BOARD exists.
+ * That file is the board's memory, one byte per address: program memory (0x1200, 0x6E00 bytes),
+ * then the 14 configuration bytes (0x300000); bytes missing at its end read as erased (0xFF).
+ * One other HID device, a keyboard, is always listed beside it.
+ */
+#include <errno.h>
+#include <stdint.h>
+#include <stdlib.h>
+#include <string.h>
+#include <unistd.h>
+
+#define PROGRAM_START 0x1200u
+#define PROGRAM_SIZE 0x6E00u
+#define CONFIG_START 0x300000u
+#define CONFIG_SIZE 14u
+#define BYTES_PER_PACKET 56
+
+#define ERROR_FILE_NOT_FOUND 2
+#define ERROR_INSUFFICIENT_BUFFER 122
+#define ERROR_NO_MORE_ITEMS 259
+#define ERROR_DEVICE_NOT_CONNECTED 1167
+
+static const char *paths[] = {
+	"\\\\?\\hid#vid_046d&pid_c31c&mi_00#7&2a3b4c5d&0&0000#{4d1e55b2-f16f-11cf-88cb-001111000030}",
+	"\\\\?\\hid#vid_04d8&pid_003c#6&1f2e3d4c&0&0000#{4d1e55b2-f16f-11cf-88cb-001111000030}",
+};
+#define BOARD 1
+
+typedef struct {
+	uint32_t cbSize;
+	unsigned char guid[16];
+	uint32_t flags;
+	uintptr_t reserved; /* the index of the listed device */
+} interface_data;
+
+static unsigned char answer[65];     /* the board's answer to the last report */
+
+static int plugged(void)
+{
+	const char *file = getenv("CMK_BOARD");
+	return file != NULL && access(file, F_OK) == 0;
+}
+
+static int done(void)
+{
+	errno = 0;
+	return 1;
+}
+
+static int fail(int error)
+{
+	errno = error;
+	return 0;
+}
+
+static void put_region(unsigned char *record, unsigned char type, uint32_t address, uint32_t size)
+{
+	record[0] = type;
+	memcpy(record + 1, &address, 4);
+	memcpy(record + 5, &size, 4);
+}
+
+void *SetupDiGetClassDevsW(const void *class_guid, const uint16_t *enumerator, void *parent, uint32_t flags)
+{
+	done();
+	return (void *)1;
+}
+
+int SetupDiEnumDeviceInterfaces(void *set, void *info, const void *class_guid, uint32_t index, interface_data *data)
+{
+	if (index > BOARD || (index == BOARD && !plugged()))
+		return fail(ERROR_NO_MORE_ITEMS);
+	memcpy(data->guid, class_guid, 16);
+	data->flags = 1;
+	data->reserved = index;
+	return done();
+}
+
+int SetupDiGetDeviceInterfaceDetailW(void *set, interface_data *data, unsigned char *detail, uint32_t size, uint32_t *required, void *info)
+{
+	const char *path = paths[data->reserved];
+	uint32_t need = 4 + 2 * (uint32_t)(strlen(path) + 1);
+	if (required != NULL)
+		*required = need;
+	if (detail == NULL || size < need)
+		return fail(ERROR_INSUFFICIENT_BUFFER);
+	for (size_t i = 0; i <= strlen(path); i++) {
+		uint16_t c = (unsigned char)path[i];
+		memcpy(detail + 4 + 2 * i, &c, 2);
+	}
+	return done();
+}
+
+int SetupDiDestroyDeviceInfoList(void *set)
+{
+	return done();
+}
+
+void *CreateFileW(const uint16_t *name, uint32_t access, uint32_t share, void *security, uint32_t creation, uint32_t flags, void *template_file)
+{
+	const char *p = paths[BOARD];
+	while (*p != 0 && *name == (unsigned char)*p) {
+		p++;
+		name++;
+	}
+	if (*p != 0 || *name != 0 || !plugged()) {
+		fail(ERROR_FILE_NOT_FOUND);
+		return (void *)-1;
+	}
+	done();
+	return (void *)(uintptr_t)access;
+}
+
+int CloseHandle(void *handle)
+{
+	return done();
+}
+
+/* A report: report ID, command, 32-bit address, byte count, data ending with the report. */
+int WriteFile(void *file, const unsigned char *report, uint32_t size, uint32_t *written, void *overlapped)
+{
+	if (!plugged())
+		return fail(ERROR_DEVICE_NOT_CONNECTED);
+	memset(answer, 0, sizeof answer);
+	answer[1] = report[1];
+	switch (report[1]) {
+	case 2: /* query: bytes per packet, bytes per address, the regions, end of list */
+		answer[2] = BYTES_PER_PACKET;
+		answer[3] = 1;
+		put_region(answer + 4, 1, PROGRAM_START, PROGRAM_SIZE);
+		put_region(answer + 13, 3, CONFIG_START, CONFIG_SIZE);
+		answer[22] = 0xFF;
+		break;
+	}
+	*written = size;
+	return done();
+}
+
+int ReadFile(void *file, unsigned char *report, uint32_t size, uint32_t *read, void *overlapped)
+{
+	if (!plugged())
+		return fail(ERROR_DEVICE_NOT_CONNECTED);
+	memcpy(report, answer, sizeof answer);
+	*read = sizeof answer;
+	return done();
+}
