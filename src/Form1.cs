@@ -122,13 +122,15 @@ namespace HIDBootLoader
 		}
 
 		/// <summary>
-		/// Builds the window idle (state 255, so the timer restores the buttons), then searches for
-		/// the board at once, as a DBT_DEVNODES_CHANGED (24) message would.
+		/// Builds the window idle (state 255, so the timer restores the buttons, and no program run
+		/// for a verify to report on), then searches for the board at once, as a
+		/// DBT_DEVNODES_CHANGED (24) message would.
 		/// </summary>
 		public Form1()
 		{
 			this.InitializeComponent();
 			this.bootloaderState = 255;
+			this.ProgramThreadResults = 255;
 			Message m = Message.Create(IntPtr.Zero, 537, (IntPtr)24, IntPtr.Zero);
 			this.MyCallBackOnWM_DEVICECHANGE(ref m);
 		}
@@ -861,7 +863,73 @@ namespace HIDBootLoader
 			return Module1.WriteFile(hWrite, report, 65u, &count, null) != 0 && (!answer || Module1.ReadFile(hRead, report, 65u, &count, null) != 0);
 		}
 
+		/// <summary>
+		/// Opens the board, sends one command without an answer (3 unlock/lock configuration, 4
+		/// erase, 8 reset) and closes it: 1 when sent, 2 when the board cannot be opened or the
+		/// write fails.
+		/// </summary>
+		private unsafe byte SendCommand(byte command, byte argument)
+		{
+			void* hWrite;
+			void* hRead;
+			byte* report = stackalloc byte[65];
+			report[1] = command;
+			report[2] = argument;
+			byte result = (this.OpenDevice(out hWrite, out hRead) && this.SendReport(hWrite, hRead, report, false)) ? (byte)1 : (byte)2;
+			Module1.CloseHandle(hWrite);
+			Module1.CloseHandle(hRead);
+			return result;
+		}
 
+		/// <summary>
+		/// Walks every region (the configuration bytes, type 3, only with withConfig) in pieces of
+		/// at most bytesPerPacket bytes. Command 5 programs each piece from the buffer; command 7
+		/// gets it from the board and copies it into the buffer, or compares it. The data field
+		/// ends with the report. Returns 1, 3 when a report fails, 4 on a difference.
+		/// </summary>
+		private unsafe byte TransferRegions(void* hWrite, void* hRead, byte command, bool withConfig, bool copy)
+		{
+			byte* report = stackalloc byte[65];
+			for (byte b = 0; b < this.memoryRegionsDetected; b += 1)
+			{
+				if (Form1.memoryRegions[b].Type == 3 && !withConfig)
+				{
+					continue;
+				}
+				byte* buffer = this.getMemoryRegion(b);
+				uint size = Form1.memoryRegions[b].Size * this.bytesPerAddress;
+				for (uint offset = 0u; offset < size; offset += this.bytesPerPacket)
+				{
+					this.progressStatus = (byte)(offset * 100u / size);
+					uint count = Math.Min(this.bytesPerPacket, size - offset);
+					byte* data = report + 65 - count;
+					report[1] = command;
+					*(uint*)(report + 2) = Form1.memoryRegions[b].Address + offset / this.bytesPerAddress;
+					report[6] = (byte)count;
+					for (uint i = 0u; i < count && command == 5; i += 1u)
+					{
+						data[i] = buffer[offset + i];
+					}
+					if (!this.SendReport(hWrite, hRead, report, command == 7))
+					{
+						return 3;
+					}
+					for (uint i = 0u; i < count && command == 7; i += 1u)
+					{
+						if (copy)
+						{
+							buffer[offset + i] = data[i];
+						}
+						else if (buffer[offset + i] != data[i])
+						{
+							return 4;
+						}
+					}
+				}
+			}
+			this.progressStatus = 100;
+			return 1;
+		}
 
 		/// <summary>
 		/// Asks the board for its layout: bytes per packet, bytes per address, then up to six
@@ -901,15 +969,57 @@ namespace HIDBootLoader
 			this.QueryThreadResults = result;
 		}
 
+		/// <summary>
+		/// Erases the board (result 5 while erasing), then programs every region buffer (result
+		/// 6), the configuration bytes only while unlockStatus is set, and ends with program
+		/// complete (6). ProgramThreadResults 1 on success, 2 when the board cannot be opened, 3
+		/// when a write fails.
+		/// </summary>
 		private unsafe void ProgramThreadStart()
 		{
+			void* hWrite;
+			void* hRead;
+			byte* report = stackalloc byte[65];
+			byte result = 2;
+			this.progressStatus = 0;
+			if (this.OpenDevice(out hWrite, out hRead))
+			{
+				this.enablePrint = true;
+				this.ProgramThreadResults = 5;
+				result = 3;
+				report[1] = 4;
+				if (this.SendReport(hWrite, hRead, report, false))
+				{
+					this.enablePrint = true;
+					this.ProgramThreadResults = 6;
+					result = this.TransferRegions(hWrite, hRead, 5, this.unlockStatus, false);
+					report[1] = 6;
+					if (result == 1 && !this.SendReport(hWrite, hRead, report, false))
+					{
+						result = 3;
+					}
+				}
+			}
+			Module1.CloseHandle(hWrite);
+			Module1.CloseHandle(hRead);
+			this.ProgramThreadResults = result;
 		}
 
-
+		/// <summary>
+		/// Reads back every region that the program step writes and compares it with the
+		/// buffers. VerifyThreadResults 1 when equal, 2 when the board cannot be opened, 3 when a
+		/// read fails, 4 on a difference.
+		/// </summary>
 		private unsafe void VerifyThreadStart()
 		{
+			void* hWrite;
+			void* hRead;
+			this.progressStatus = 0;
+			byte result = this.OpenDevice(out hWrite, out hRead) ? this.TransferRegions(hWrite, hRead, 7, this.unlockStatus, false) : (byte)2;
+			Module1.CloseHandle(hWrite);
+			Module1.CloseHandle(hRead);
+			this.VerifyThreadResults = result;
 		}
-
 
 		private unsafe void ReadThreadStart()
 		{
@@ -918,8 +1028,8 @@ namespace HIDBootLoader
 
 		private void EraseThreadStart()
 		{
+			this.EraseThreadResults = this.SendCommand(4, 0);
 		}
-
 
 		private void ResetThreadStart()
 		{

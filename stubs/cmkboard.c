@@ -12,6 +12,7 @@
  */
 #include <errno.h>
 #include <stdint.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <unistd.h>
@@ -40,6 +41,7 @@ typedef struct {
 	uintptr_t reserved; /* the index of the listed device */
 } interface_data;
 
+static int locked = 1;               /* configuration bytes refuse writes while locked */
 static unsigned char answer[65];     /* the board's answer to the last report */
 
 static int plugged(void)
@@ -58,6 +60,48 @@ static int fail(int error)
 {
 	errno = error;
 	return 0;
+}
+
+/* The file offset of a device address, or -1 outside the board's memory. */
+static long offset_of(uint32_t address)
+{
+	if (address >= PROGRAM_START && address < PROGRAM_START + PROGRAM_SIZE)
+		return address - PROGRAM_START;
+	if (address >= CONFIG_START && address < CONFIG_START + CONFIG_SIZE)
+		return PROGRAM_SIZE + address - CONFIG_START;
+	return -1;
+}
+
+static void board_read(uint32_t address, unsigned char *data, unsigned count)
+{
+	FILE *f = fopen(getenv("CMK_BOARD"), "rb");
+	memset(data, 0xFF, count);
+	for (unsigned i = 0; f != NULL && i < count; i++) {
+		long at = offset_of(address + i);
+		int c;
+		if (at >= 0 && fseek(f, at, SEEK_SET) == 0 && (c = fgetc(f)) != EOF)
+			data[i] = (unsigned char)c;
+	}
+	if (f != NULL)
+		fclose(f);
+}
+
+/* Writes bytes at a device address; the file grows with erased bytes up to the place written. */
+static void board_write(uint32_t address, const unsigned char *data, unsigned count)
+{
+	FILE *f = fopen(getenv("CMK_BOARD"), "r+b");
+	for (unsigned i = 0; f != NULL && i < count; i++) {
+		long at = offset_of(address + i);
+		if (at < 0 || (address + i >= CONFIG_START && locked))
+			continue;
+		fseek(f, 0, SEEK_END);
+		for (long end = ftell(f); end < at; end++)
+			fputc(0xFF, f);
+		fseek(f, at, SEEK_SET);
+		fputc(data[i], f);
+	}
+	if (f != NULL)
+		fclose(f);
 }
 
 static void put_region(unsigned char *record, unsigned char type, uint32_t address, uint32_t size)
@@ -126,8 +170,12 @@ int CloseHandle(void *handle)
 /* A report: report ID, command, 32-bit address, byte count, data ending with the report. */
 int WriteFile(void *file, const unsigned char *report, uint32_t size, uint32_t *written, void *overlapped)
 {
+	uint32_t address;
+	unsigned count = report[6];
+	unsigned char erased[PROGRAM_SIZE];
 	if (!plugged())
 		return fail(ERROR_DEVICE_NOT_CONNECTED);
+	memcpy(&address, report + 2, 4);
 	memset(answer, 0, sizeof answer);
 	answer[1] = report[1];
 	switch (report[1]) {
@@ -137,6 +185,18 @@ int WriteFile(void *file, const unsigned char *report, uint32_t size, uint32_t *
 		put_region(answer + 4, 1, PROGRAM_START, PROGRAM_SIZE);
 		put_region(answer + 13, 3, CONFIG_START, CONFIG_SIZE);
 		answer[22] = 0xFF;
+		break;
+	case 4: /* erase program memory; the board is busy for a while */
+		memset(erased, 0xFF, sizeof erased);
+		board_write(PROGRAM_START, erased, PROGRAM_SIZE);
+		usleep(300000);
+		break;
+	case 5: /* program */
+		board_write(address, report + 65 - count, count);
+		break;
+	case 7: /* get data */
+		memcpy(answer + 2, report + 2, 5);
+		board_read(address, answer + 65 - count, count);
 		break;
 	}
 	*written = size;
