@@ -406,11 +406,58 @@ namespace HIDBootLoader
 			this.ReadThread.Start();
 		}
 
+		/// <summary>
+		/// Writes every region buffer to the file chosen in dialog_ExportHex as Intel HEX, with byte
+		/// addresses as LoadHexFile reads them: an extended linear address record wherever the
+		/// upper 16 bits change, data records of up to 16 bytes, then the end record. Cancel writes
+		/// nothing.
+		/// </summary>
 		private unsafe void btn_ExportHex_Click(object sender, EventArgs e)
 		{
+			if (this.dialog_ExportHex.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			using (StreamWriter writer = new StreamWriter(this.dialog_ExportHex.FileName))
+			{
+				uint extendedAddress = uint.MaxValue;
+				byte* upper = stackalloc byte[2];
+				for (byte b = 0; b < this.memoryRegionsDetected; b += 1)
+				{
+					byte* buffer = this.getMemoryRegion(b);
+					uint start = Form1.memoryRegions[b].Address * this.bytesPerAddress;
+					uint size = Form1.memoryRegions[b].Size * this.bytesPerAddress;
+					for (uint offset = 0u; offset < size; offset += 16u)
+					{
+						if ((start + offset) >> 16 != extendedAddress)
+						{
+							extendedAddress = (start + offset) >> 16;
+							upper[0] = (byte)(extendedAddress >> 8);
+							upper[1] = (byte)extendedAddress;
+							this.WriteHexRecord(writer, 0u, 4, upper, 2u);
+						}
+						this.WriteHexRecord(writer, (start + offset) & 65535u, 0, buffer + offset, Math.Min(16u, size - offset));
+					}
+				}
+				this.WriteHexRecord(writer, 0u, 1, null, 0u);
+			}
 		}
 
-
+		/// <summary>
+		/// Writes one record ":LLAAAATT data CC"; the checksum is the two's complement of the byte
+		/// sum, as LoadHexFile checks it.
+		/// </summary>
+		private unsafe void WriteHexRecord(StreamWriter writer, uint address, byte type, byte* data, uint count)
+		{
+			uint sum = count + (address >> 8) + (address & 255u) + type;
+			string line = ":" + this.HexToString(count, 1) + this.HexToString(address, 2) + this.HexToString(type, 1);
+			for (uint i = 0u; i < count; i += 1u)
+			{
+				sum += data[i];
+				line += this.HexToString(data[i], 1);
+			}
+			writer.WriteLine(line + this.HexToString((~sum + 1u) & 255u, 1));
+		}
 
 		/// <summary>
 		/// Starts a stand-alone verify. Because ProgramThreadResults is not reset here, the timer's
@@ -1021,10 +1068,20 @@ namespace HIDBootLoader
 			this.VerifyThreadResults = result;
 		}
 
+		/// <summary>
+		/// Reads every region of the board into its buffer. ReadThreadResults 1 on success, 2
+		/// when the board cannot be opened, 3 when a read fails.
+		/// </summary>
 		private unsafe void ReadThreadStart()
 		{
+			void* hWrite;
+			void* hRead;
+			this.progressStatus = 0;
+			byte result = this.OpenDevice(out hWrite, out hRead) ? this.TransferRegions(hWrite, hRead, 7, true, true) : (byte)2;
+			Module1.CloseHandle(hWrite);
+			Module1.CloseHandle(hRead);
+			this.ReadThreadResults = result;
 		}
-
 
 		private void EraseThreadStart()
 		{
@@ -1033,13 +1090,17 @@ namespace HIDBootLoader
 
 		private void ResetThreadStart()
 		{
+			this.ResetThreadResults = this.SendCommand(8, 0);
 		}
 
-
+		/// <summary>
+		/// Unlocks the configuration bytes (argument 0) while unlockStatus is set, else locks them
+		/// (1).
+		/// </summary>
 		private void UnlockConfigThreadStart()
 		{
+			this.UnlockConfigThreadResults = this.SendCommand(3, this.unlockStatus ? (byte)0 : (byte)1);
 		}
-
 
 		/// <summary>
 		/// Clears the list and starts the reset thread. The configuration checkbox is switched off

@@ -186,6 +186,9 @@ int WriteFile(void *file, const unsigned char *report, uint32_t size, uint32_t *
 		put_region(answer + 13, 3, CONFIG_START, CONFIG_SIZE);
 		answer[22] = 0xFF;
 		break;
+	case 3: /* unlock (0) or lock the configuration bytes */
+		locked = report[2] != 0;
+		break;
 	case 4: /* erase program memory; the board is busy for a while */
 		memset(erased, 0xFF, sizeof erased);
 		board_write(PROGRAM_START, erased, PROGRAM_SIZE);
@@ -197,6 +200,9 @@ int WriteFile(void *file, const unsigned char *report, uint32_t size, uint32_t *
 	case 7: /* get data */
 		memcpy(answer + 2, report + 2, 5);
 		board_read(address, answer + 65 - count, count);
+		break;
+	case 8: /* reset: the board restarts in loader mode, locked */
+		locked = 1;
 		break;
 	}
 	*written = size;
