@@ -1061,7 +1061,6 @@ namespace HIDBootLoader
 		{
 			void* hWrite;
 			void* hRead;
-			this.progressStatus = 0;
 			byte result = this.OpenDevice(out hWrite, out hRead) ? this.TransferRegions(hWrite, hRead, 7, this.unlockStatus, false) : (byte)2;
 			Module1.CloseHandle(hWrite);
 			Module1.CloseHandle(hRead);
@@ -1076,7 +1075,6 @@ namespace HIDBootLoader
 		{
 			void* hWrite;
 			void* hRead;
-			this.progressStatus = 0;
 			byte result = this.OpenDevice(out hWrite, out hRead) ? this.TransferRegions(hWrite, hRead, 7, true, true) : (byte)2;
 			Module1.CloseHandle(hWrite);
 			Module1.CloseHandle(hRead);
