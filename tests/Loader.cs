@@ -131,6 +131,13 @@ namespace HIDBootLoader.Tests
 
 		public void Dispose()
 		{
+			// No thread of this form may still talk to the board when the next test starts.
+			Stopwatch watch = Stopwatch.StartNew();
+			while (this.Get<byte>("bootloaderState") != 255 && watch.Elapsed < TimeSpan.FromSeconds(30))
+			{
+				Application.DoEvents();
+				Thread.Sleep(1);
+			}
 			this.Form.Dispose();
 			File.Delete(this.Board);
 		}
