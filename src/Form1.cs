@@ -666,11 +666,8 @@ namespace HIDBootLoader
 		/// </summary>
 		private void btn_ProgramVerify_Click(object sender, EventArgs e)
 		{
-			this.LoadHexFile();
-			this.bootloaderState = 1;
-			this.ProgramThreadResults = 0;
-			// This check runs after LoadHexFile, so pressing the button while programming still
-			// overwrites the buffers the running thread is using.
+			// Checked before LoadHexFile, so a press while programming leaves the buffers and the
+			// state of the running thread alone.
 			if (this.ProgramThread != null && this.ProgramThread.IsAlive)
 			{
 				this.tmr_ThreadStatus.Enabled = false;
@@ -679,6 +676,9 @@ namespace HIDBootLoader
 				this.tmr_ThreadStatus.Enabled = true;
 				return;
 			}
+			this.LoadHexFile();
+			this.bootloaderState = 1;
+			this.ProgramThreadResults = 0;
 			this.enablePrint = true;
 			this.ProgramThread = new Thread(new ThreadStart(this.ProgramThreadStart));
 			this.ProgramThread.Start();
@@ -744,8 +744,8 @@ namespace HIDBootLoader
 					Module1.ErrorStatusWrite = (uint)Marshal.GetLastWin32Error();
 					hRead = Module1.CreateFileW((char*)((byte*)Module1.MyUSBDevicePath + 4), 2147483648u, 3u, null, 3u, 0u, null);
 					Module1.ErrorStatusRead = (uint)Marshal.GetLastWin32Error();
-					// Success requires both opens to report error 0. The opened handles live only
-					// in these locals; only the flag MyUSBDeviceHandle records the result.
+					// Success requires both opens to report error 0. The handles are closed again
+					// below; only the flag MyUSBDeviceHandle records the result.
 					if (Module1.ErrorStatusRead == 0u && Module1.ErrorStatusWrite == 0u)
 					{
 						this.DeviceAttached();
@@ -764,6 +764,8 @@ namespace HIDBootLoader
 						this.listBox1.SelectedIndex = this.listBox1.Items.Count - 1;
 						this.tmr_ThreadStatus.Enabled = true;
 					}
+					Module1.CloseHandle(hWrite);
+					Module1.CloseHandle(hRead);
 				}
 			}
 			else
@@ -1688,7 +1690,7 @@ namespace HIDBootLoader
 		/// <summary>
 		/// Saves the current Enabled state of each button into its restore flag, then disables
 		/// them. EnableButtons puts these back at state 255 unless other code has changed a restore
-		/// flag in between. The program button is set enabled here, not disabled.
+		/// flag in between.
 		/// </summary>
 		private void DisableButtons()
 		{
@@ -1699,7 +1701,7 @@ namespace HIDBootLoader
 			this.btn_EraseDevice_restore = this.btn_EraseDevice.Enabled;
 			this.btn_ReadDevice_restore = this.btn_ReadDevice.Enabled;
 			this.btn_ResetDevice.Enabled = false;
-			this.btn_ProgramVerify.Enabled = true;
+			this.btn_ProgramVerify.Enabled = false;
 			this.btn_OpenHexFile.Enabled = false;
 			this.btn_ExportHex.Enabled = false;
 			this.btn_EraseDevice.Enabled = false;

@@ -65,7 +65,10 @@ namespace HIDBootLoader.Tests
 				loader.Click("btn_ProgramVerify_Click");
 				loader.Click("btn_ProgramVerify_Click");
 				Assert.Contains("Program thread already running", loader.Lines);
+				Assert.Single(loader.Lines, "Loading Hex File Complete");
 				loader.WaitFor("Erase/Program/Verify Completed Successfully");
+				loader.WaitIdle();
+				Assert.True(loader.Get<Button>("btn_EraseDevice").Enabled);
 			}
 		}
 
@@ -76,6 +79,7 @@ namespace HIDBootLoader.Tests
 			{
 				loader.WaitIdle();
 				loader.Click("btn_Verify_Click");
+				Assert.False(loader.Get<Button>("btn_ProgramVerify").Enabled);
 				loader.WaitFor("Verify Completed Successfully");
 				loader.WaitIdle();
 				File.WriteAllBytes(loader.Board, new byte[] { 0xFF, 0xFF, 0x12 });
