@@ -90,7 +90,7 @@ namespace HIDBootLoader
 				this.pData = this.getMemoryRegion(b);
 				if (this.pData != null)
 				{
-					Module1.free((void*)this.pData);
+					Module1.free(this.pData);
 					this.setMemoryRegion(b, null);
 				}
 			}
@@ -493,11 +493,9 @@ namespace HIDBootLoader
 			// address 0x00010010.
 			uint extendedAddress = 0u;
 			this.DisableButtons();
-			string[] hexList = Form1.HexList;
-			for (int i = 0; i < hexList.Length; i++)
+			foreach (string row in Form1.HexList)
 			{
-				string text = hexList[i];
-				text = text.Trim();
+				string text = row.Trim();
 				if (text.Length > 0)
 				{
 					// A line without the leading ':' is reported but still parsed with its first
@@ -555,11 +553,8 @@ namespace HIDBootLoader
 						for (byte region = 0; region < this.memoryRegionsDetected; region += 1)
 						{
 							this.pData = this.getMemoryRegion(region);
-							// memoryRegions is a packed array of 9-byte records: a 32-bit start
-							// address sits at offset 1 and a 32-bit size at offset 5. The same
-							// offsets are used wherever regions are read in this file.
-							int regionAddress = *(int*)((byte*)Form1.memoryRegions + region * 9 + 1);
-							int regionSize = *(int*)((byte*)Form1.memoryRegions + region * 9 + 5);
+							int regionAddress = (int)Form1.memoryRegions[region].Address;
+							int regionSize = (int)Form1.memoryRegions[region].Size;
 							// Only the record's start is tested. Later bytes of the same record
 							// are placed relative to this region even if they run past its end, up
 							// to the limit below.
@@ -613,7 +608,7 @@ namespace HIDBootLoader
 											// it.
 											for (byte b3 = 0; b3 < this.memoryRegionsDetected; b3 += 1)
 											{
-												if (*(int*)((byte*)Form1.memoryRegions + b3 * 9 + 1) == 5120)
+												if (Form1.memoryRegions[b3].Address == 5120u)
 												{
 													this.pData = this.getMemoryRegion(b3);
 													byte* configTarget = this.pData + position;
@@ -817,7 +812,7 @@ namespace HIDBootLoader
 		/// </summary>
 		private unsafe void DeviceRemoved()
 		{
-			if (this.deviceAttached == true)
+			if (this.deviceAttached)
 			{
 				this.enablePrint = true;
 				if (this.enablePrint)
@@ -840,12 +835,12 @@ namespace HIDBootLoader
 			this.ckbox_ConfigWordProgramming_restore = false;
 			byte b = 0;
 			// All six slots are walked whatever the detected count, matching DisposeResources.
-			while ((int)b < 6)
+			while (b < 6)
 			{
 				this.pData = this.getMemoryRegion(b);
 				if (this.pData != null)
 				{
-					Module1.free((void*)this.pData);
+					Module1.free(this.pData);
 					this.setMemoryRegion(b, null);
 				}
 				b += 1;
@@ -1139,7 +1134,7 @@ namespace HIDBootLoader
 		/// </summary>
 		private unsafe void tmr_ThreadStatus_Tick(object sender, EventArgs e)
 		{
-			if (this.inTimer != true)
+			if (!this.inTimer)
 			{
 				this.inTimer = true;
 				// ProgressBar.Value throws above its Maximum (100 by default), so values past 100
@@ -1148,7 +1143,7 @@ namespace HIDBootLoader
 				{
 					this.progressStatus = 100;
 				}
-				this.progressBar_Status.Value = (int)this.progressStatus;
+				this.progressBar_Status.Value = this.progressStatus;
 				// States: 0 query, 1 program, 2 erase, 3 verify, 4 read, 5 unlock/lock config, 6
 				// reset, 255 idle (buttons restored). Result bytes: 0 running, 1 success, 2 and
 				// higher failures, 255 already handled.
@@ -1184,18 +1179,18 @@ namespace HIDBootLoader
 							this.pData = this.getMemoryRegion(b);
 							if (this.pData != null)
 							{
-								Module1.free((void*)this.pData);
+								Module1.free(this.pData);
 								this.setMemoryRegion(b, null);
 							}
 						}
 						for (byte b = 0; b < this.memoryRegionsDetected; b += 1)
 						{
-							uint regionSize = (uint)(*(int*)((byte*)Form1.memoryRegions + b * 9 + 5));
-							uint addressWidth = (uint)(this.bytesPerAddress);
+							uint regionSize = Form1.memoryRegions[b].Size;
+							uint addressWidth = this.bytesPerAddress;
 							// Each region gets (size + 1) * bytesPerAddress bytes; the extra unit
 							// is headroom for the limit check in LoadHexFile. For example, size
 							// 0x100 with 2 bytes per address gives 514 bytes.
-							this.pData = (byte*)Module1.malloc((uint)((*(int*)((byte*)Form1.memoryRegions + b * 9 + 5) + 1) * this.bytesPerAddress));
+							this.pData = (byte*)Module1.malloc((regionSize + 1u) * this.bytesPerAddress);
 							this.setMemoryRegion(b, this.pData);
 							// Allocation is checked after the pointer is stored, so on failure the
 							// null slot is already in place and earlier slots still hold buffers.
@@ -1225,7 +1220,7 @@ namespace HIDBootLoader
 								this.pData = this.getMemoryRegion(b);
 								if (this.pData != null)
 								{
-									Module1.free((void*)this.pData);
+									Module1.free(this.pData);
 									this.setMemoryRegion(b, null);
 								}
 							}
@@ -1250,7 +1245,7 @@ namespace HIDBootLoader
 						for (byte b = 0; b < this.memoryRegionsDetected; b += 1)
 						{
 							byte* p = this.getMemoryRegion(b);
-							uint count = (uint)(*(int*)((byte*)Form1.memoryRegions + b * 9 + 5) * this.bytesPerAddress);
+							uint count = Form1.memoryRegions[b].Size * this.bytesPerAddress;
 							for (uint num = 0u; num < count; num += 1u)
 							{
 								if (this.bytesPerAddress == 2 && (num + 1u) % 4u == 0u)
@@ -1728,8 +1723,7 @@ namespace HIDBootLoader
 		/// </summary>
 		private unsafe void printBuffer(byte* buffer, uint size)
 		{
-			string text = null;
-			text = "";
+			string text = "";
 			for (uint num = 0u; num < size; num += 1u)
 			{
 				if (num % 32u == 0u)
@@ -1742,20 +1736,15 @@ namespace HIDBootLoader
 						this.tmr_ThreadStatus.Enabled = true;
 						text = "";
 					}
-					text = "  " + this.HexToString((uint)buffer[num], 1);
+					text = "  " + this.HexToString(buffer[num], 1);
 				}
 				else
 				{
-					text = string.Concat(new string[]
-					{
-						text,
-						" ",
-						this.HexToString((uint)buffer[num], 1)
-					});
+					text = text + " " + this.HexToString(buffer[num], 1);
 				}
 			}
 			// Flushes the last partial line; an empty text means nothing is left to print.
-			if (string.Compare(text, "") != 0)
+			if (text != "")
 			{
 				this.tmr_ThreadStatus.Enabled = false;
 				this.listBox1.Items.Add(text);
@@ -1776,10 +1765,9 @@ namespace HIDBootLoader
 				uint num = 0u;
 				byte b2 = this.bytesPerAddress;
 				byte* ptr2 = this.getMemoryRegion(b);
-				uint num2 = (uint)(*(int*)((byte*)Form1.memoryRegions + b * 9 + 5));
-				num2 *= this.bytesPerAddress;
+				uint num2 = Form1.memoryRegions[b].Size * this.bytesPerAddress;
 				this.tmr_ThreadStatus.Enabled = false;
-				this.listBox1.Items.Add("****** MEMORY REGION " + this.HexToString((uint)b, 1) + " ******");
+				this.listBox1.Items.Add("****** MEMORY REGION " + this.HexToString(b, 1) + " ******");
 				this.listBox1.SelectedIndex = this.listBox1.Items.Count - 1;
 				this.tmr_ThreadStatus.Enabled = true;
 				while (num < num2)
@@ -1799,11 +1787,11 @@ namespace HIDBootLoader
 						}
 						// The line label is the region start address plus the unit offset, num /
 						// bytesPerAddress.
-						line = this.HexToString((uint)(*(int*)((byte*)Form1.memoryRegions + b * 9 + 1)) + num / this.bytesPerAddress, 4) + ": " + this.HexToString((uint)value, 1);
+						line = this.HexToString(Form1.memoryRegions[b].Address + num / this.bytesPerAddress, 4) + ": " + this.HexToString(value, 1);
 					}
 					else
 					{
-						line = line + this.HexToString((uint)value, 1);
+						line = line + this.HexToString(value, 1);
 					}
 					b2 = (byte)(b2 - 1);
 					if (b2 == 0)
