@@ -138,7 +138,7 @@ namespace HIDBootLoader
 		protected void InitializeComponent()
 		{
 			this.components = new Container();
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(Form1));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
 			this.listBox1 = new ListBox();
 			this.btn_ProgramVerify = new Button();
 			this.btn_OpenHexFile = new Button();
@@ -243,7 +243,7 @@ namespace HIDBootLoader
 			base.Controls.Add(this.btn_EraseDevice);
 			base.Controls.Add(this.btn_ProgramVerify);
 			base.Controls.Add(this.listBox1);
-			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
+			base.Icon = (Icon)resources.GetObject("$this.Icon");
 			base.Margin = new Padding(4);
 			base.Name = "Form1";
 			this.Text = "EXAMPLE INSTRUMENTS CMK3.4 Loader";
@@ -560,14 +560,14 @@ namespace HIDBootLoader
 							// to the limit below.
 							if (address >= (uint)(regionAddress * this.bytesPerAddress) && address < (uint)((regionAddress + regionSize) * this.bytesPerAddress))
 							{
-								for (byte b2 = 0; b2 < recordLength; b2 += 1)
+								for (byte dataIndex = 0; dataIndex < recordLength; dataIndex += 1)
 								{
-									uint value = this.StringToHex(recordData.Substring(b2 * 2, 2));
+									uint value = this.StringToHex(recordData.Substring(dataIndex * 2, 2));
 									// Offset inside the region buffer is the byte address minus
 									// the region's byte start. For example, with a region start of
 									// 0x800, bytesPerAddress 2 and byte address 0x1004, the offset
 									// is 0x1004 - 0x1000 = 4.
-									byte* target = this.pData + ((int)address - regionAddress * this.bytesPerAddress) + b2;
+									byte* target = this.pData + ((int)address - regionAddress * this.bytesPerAddress) + dataIndex;
 									// Buffers are allocated as (size + 1) * bytesPerAddress bytes,
 									// so this limit is the allocated end. Bytes at or past it end
 									// the record.
@@ -584,7 +584,7 @@ namespace HIDBootLoader
 									// into any region starting at address 5120.
 									if (this.bytesPerAddress == 2)
 									{
-										uint position = address + b2;
+										uint position = address + dataIndex;
 										if (position < 6u)
 										{
 											switch (position)
@@ -594,10 +594,10 @@ namespace HIDBootLoader
 												break;
 											case 1u:
 											case 2u:
-												this.pData[b2] = 4;
+												this.pData[dataIndex] = 4;
 												break;
 											default:
-												this.pData[b2] = 0;
+												this.pData[dataIndex] = 0;
 												*this.pData = (byte)value;
 												break;
 											}
@@ -606,11 +606,11 @@ namespace HIDBootLoader
 											// pData field is then pointed back at the current
 											// region, because the outer loop still reads through
 											// it.
-											for (byte b3 = 0; b3 < this.memoryRegionsDetected; b3 += 1)
+											for (byte otherRegion = 0; otherRegion < this.memoryRegionsDetected; otherRegion += 1)
 											{
-												if (Form1.memoryRegions[b3].Address == 5120u)
+												if (Form1.memoryRegions[otherRegion].Address == 5120u)
 												{
-													this.pData = this.getMemoryRegion(b3);
+													this.pData = this.getMemoryRegion(otherRegion);
 													byte* configTarget = this.pData + position;
 													*configTarget = (byte)value;
 													this.pData = this.getMemoryRegion(region);
@@ -1173,7 +1173,7 @@ namespace HIDBootLoader
 						{
 							this.btn_EraseDevice_restore = false;
 						}
-						bool flag = false;
+						bool allocationFailed = false;
 						for (byte b = 0; b < 6; b += 1)
 						{
 							this.pData = this.getMemoryRegion(b);
@@ -1209,11 +1209,11 @@ namespace HIDBootLoader
 								this.listBox1.Items.Add(this.HexToString(addressWidth, 4));
 								this.listBox1.SelectedIndex = this.listBox1.Items.Count - 1;
 								this.tmr_ThreadStatus.Enabled = true;
-								flag = true;
+								allocationFailed = true;
 								break;
 							}
 						}
-						if (flag != false)
+						if (allocationFailed)
 						{
 							for (byte b = 0; b < 6; b += 1)
 							{
@@ -1246,9 +1246,9 @@ namespace HIDBootLoader
 						{
 							byte* p = this.getMemoryRegion(b);
 							uint count = Form1.memoryRegions[b].Size * this.bytesPerAddress;
-							for (uint num = 0u; num < count; num += 1u)
+							for (uint i = 0u; i < count; i += 1u)
 							{
-								if (this.bytesPerAddress == 2 && (num + 1u) % 4u == 0u)
+								if (this.bytesPerAddress == 2 && (i + 1u) % 4u == 0u)
 								{
 									*p = 0;
 									p = p + 1;
@@ -1724,11 +1724,11 @@ namespace HIDBootLoader
 		private unsafe void printBuffer(byte* buffer, uint size)
 		{
 			string text = "";
-			for (uint num = 0u; num < size; num += 1u)
+			for (uint i = 0u; i < size; i += 1u)
 			{
-				if (num % 32u == 0u)
+				if (i % 32u == 0u)
 				{
-					if (num != 0u)
+					if (i != 0u)
 					{
 						this.tmr_ThreadStatus.Enabled = false;
 						this.listBox1.Items.Add(text);
@@ -1736,11 +1736,11 @@ namespace HIDBootLoader
 						this.tmr_ThreadStatus.Enabled = true;
 						text = "";
 					}
-					text = "  " + this.HexToString(buffer[num], 1);
+					text = "  " + this.HexToString(buffer[i], 1);
 				}
 				else
 				{
-					text = text + " " + this.HexToString(buffer[num], 1);
+					text = text + " " + this.HexToString(buffer[i], 1);
 				}
 			}
 			// Flushes the last partial line; an empty text means nothing is left to print.
@@ -1762,47 +1762,47 @@ namespace HIDBootLoader
 			string line = null;
 			for (byte b = 0; b < this.memoryRegionsDetected; b += 1)
 			{
-				uint num = 0u;
-				byte b2 = this.bytesPerAddress;
-				byte* ptr2 = this.getMemoryRegion(b);
-				uint num2 = Form1.memoryRegions[b].Size * this.bytesPerAddress;
+				uint offset = 0u;
+				byte unitBytesLeft = this.bytesPerAddress;
+				byte* buffer = this.getMemoryRegion(b);
+				uint size = Form1.memoryRegions[b].Size * this.bytesPerAddress;
 				this.tmr_ThreadStatus.Enabled = false;
 				this.listBox1.Items.Add("****** MEMORY REGION " + this.HexToString(b, 1) + " ******");
 				this.listBox1.SelectedIndex = this.listBox1.Items.Count - 1;
 				this.tmr_ThreadStatus.Enabled = true;
-				while (num < num2)
+				while (offset < size)
 				{
 					// Reads the bytes of each unit from highest to lowest. With 2 bytes per
-					// address: num 0 (b2 = 2) reads index 2*2 - 2 + 0 - 1 = 1, and num 1 (b2 = 1)
-					// reads index 0, so each pair is shown swapped.
-					byte value = *(ptr2 + (b2 * 2 - this.bytesPerAddress + (int)num - 1));
-					if (num % (uint)(this.bytesPerAddress * 16) == 0u)
+					// address: offset 0 (unitBytesLeft = 2) reads index 2*2 - 2 + 0 - 1 = 1, and
+					// offset 1 (unitBytesLeft = 1) reads index 0, so each pair is shown swapped.
+					byte value = *(buffer + (unitBytesLeft * 2 - this.bytesPerAddress + (int)offset - 1));
+					if (offset % (uint)(this.bytesPerAddress * 16) == 0u)
 					{
-						if (num != 0u)
+						if (offset != 0u)
 						{
 							this.tmr_ThreadStatus.Enabled = false;
 							this.listBox1.Items.Add(line);
 							this.listBox1.SelectedIndex = this.listBox1.Items.Count - 1;
 							this.tmr_ThreadStatus.Enabled = true;
 						}
-						// The line label is the region start address plus the unit offset, num /
-						// bytesPerAddress.
-						line = this.HexToString(Form1.memoryRegions[b].Address + num / this.bytesPerAddress, 4) + ": " + this.HexToString(value, 1);
+						// The line label is the region start address plus the unit offset,
+						// offset / bytesPerAddress.
+						line = this.HexToString(Form1.memoryRegions[b].Address + offset / this.bytesPerAddress, 4) + ": " + this.HexToString(value, 1);
 					}
 					else
 					{
 						line = line + this.HexToString(value, 1);
 					}
-					b2 = (byte)(b2 - 1);
-					if (b2 == 0)
+					unitBytesLeft--;
+					if (unitBytesLeft == 0)
 					{
 						line += " ";
-						b2 = this.bytesPerAddress;
+						unitBytesLeft = this.bytesPerAddress;
 					}
-					num += 1u;
+					offset += 1u;
 				}
 				// Prints the last line when it was not already printed by the loop.
-				if ((num - 1u) % (uint)(this.bytesPerAddress * 16) != 0u)
+				if ((offset - 1u) % (uint)(this.bytesPerAddress * 16) != 0u)
 				{
 					this.tmr_ThreadStatus.Enabled = false;
 					this.listBox1.Items.Add(line);
@@ -1818,32 +1818,32 @@ namespace HIDBootLoader
 		/// </summary>
 		private unsafe byte* getMemoryRegion(byte region)
 		{
-			byte* array;
+			byte* buffer;
 			switch (region)
 			{
 			case 0:
-				array = this.pData0;
+				buffer = this.pData0;
 				break;
 			case 1:
-				array = this.pData1;
+				buffer = this.pData1;
 				break;
 			case 2:
-				array = this.pData2;
+				buffer = this.pData2;
 				break;
 			case 3:
-				array = this.pData3;
+				buffer = this.pData3;
 				break;
 			case 4:
-				array = this.pData4;
+				buffer = this.pData4;
 				break;
 			case 5:
-				array = this.pData5;
+				buffer = this.pData5;
 				break;
 			default:
-				array = null;
+				buffer = null;
 				break;
 			}
-			return array;
+			return buffer;
 		}
 
 		/// <summary>
