@@ -83,13 +83,15 @@ namespace HIDBootLoader.Tests
 			this.Until(() => this.Lines.Contains(line), line);
 		}
 
-		/// <summary>Waits until the timer is idle again and has restored the buttons.</summary>
+		/// <summary>
+		/// Waits until the timer is idle again, then runs one tick of it, so the buttons are
+		/// restored as they are before a user can press one.
+		/// </summary>
 		public void WaitIdle()
 		{
 			this.Until(() => this.Get<byte>("bootloaderState") == 255, "state 255");
 			Application.DoEvents();
-			Thread.Sleep(20);
-			Application.DoEvents();
+			this.Call("tmr_ThreadStatus_Tick", this.Form, EventArgs.Empty);
 		}
 
 		public unsafe byte[] Region(byte region, int length)
